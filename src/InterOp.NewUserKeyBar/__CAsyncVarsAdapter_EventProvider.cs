@@ -1,0 +1,257 @@
+namespace InterOp.NewUserKeyBar
+{
+    internal sealed partial class __CAsyncVarsAdapter_EventProvider : global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event, global::System.IDisposable
+    {
+        public void add_OnModeOp(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = new global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
+                l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
+                l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate = (handler);
+                m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_OnModeOp(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public void add_OnDrivesOk(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = new global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
+                l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
+                l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate = (handler);
+                m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_OnDrivesOk(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public void add_OnProstate0(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = new global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
+                l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
+                l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate = (handler);
+                m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_OnProstate0(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public void add_OnProState1(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = new global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
+                l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
+                l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate = (handler);
+                m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_OnProState1(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public __CAsyncVarsAdapter_EventProvider(object eventSource)
+        {
+            m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) eventSource;
+        }
+        
+        private void Init()
+        {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint l_ConnectionPoint = null;
+            global::System.Guid l_guid = new global::System.Guid(new byte[] {130, 184, 166, 133, 88, 155, 69, 73, 171, 211, 128, 140, 132, 175, 225, 162});
+            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
+            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+}

@@ -1,0 +1,201 @@
+namespace InterOp.NewUserKeyBar
+{
+    internal sealed partial class __NewUserKeyBar_EventProvider : global::InterOp.NewUserKeyBar.__NewUserKeyBar_Event, global::System.IDisposable
+    {
+        public void add_CheckModulProc(global::InterOp.NewUserKeyBar.__NewUserKeyBar_CheckModulProcEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = new global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
+                l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
+                l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate = (handler);
+                m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_CheckModulProc(global::InterOp.NewUserKeyBar.__NewUserKeyBar_CheckModulProcEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_CheckModulProcEventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public void add_EnableModulProc(global::InterOp.NewUserKeyBar.__NewUserKeyBar_EnableModulProcEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = new global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
+                l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
+                l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate = (handler);
+                m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_EnableModulProc(global::InterOp.NewUserKeyBar.__NewUserKeyBar_EnableModulProcEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_EnableModulProcEventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public void add_InitOK(global::InterOp.NewUserKeyBar.__NewUserKeyBar_InitOKEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = new global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper();
+                int l_dwCookie = 0;
+                m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
+                l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
+                l___NewUserKeyBar_SinkHelper.m_InitOKDelegate = (handler);
+                m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
+            }
+        }
+        
+        
+        public void remove_InitOK(global::InterOp.NewUserKeyBar.__NewUserKeyBar_InitOKEventHandler handler)
+        {
+            lock (this)
+            {
+                if (m_aEventSinkHelpers == null)
+                {
+                    return ;
+                }
+                int l_i = 0;
+                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                if (0 < l_cnt)
+                {
+                    do
+                    {
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_InitOKDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_InitOKDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_InitOKEventHandler) (handler)))
+                        {
+                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            if (1 < l_cnt)
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        l_i++;
+                    } while (l_i < l_cnt);
+                }
+            }
+        }
+        
+        
+        
+        
+        
+        public __NewUserKeyBar_EventProvider(object eventSource)
+        {
+            m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) eventSource;
+        }
+        
+        private void Init()
+        {
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint l_ConnectionPoint = null;
+            global::System.Guid l_guid = new global::System.Guid(new byte[] {65, 208, 75, 65, 222, 196, 12, 69, 189, 182, 230, 229, 43, 228, 209, 146});
+            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
+            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
+            m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private global::System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+}
