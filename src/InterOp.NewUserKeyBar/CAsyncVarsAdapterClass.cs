@@ -50,5 +50,17 @@ namespace InterOp.NewUserKeyBar
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnSetMultiVar([global::System.Runtime.InteropServices.In] int nID);
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler OnModeOp;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler OnDrivesOk;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler OnProstate0;
+        
+        [method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler OnProState1;
     }
 }

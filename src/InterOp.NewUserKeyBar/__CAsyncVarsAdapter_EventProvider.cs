@@ -226,6 +226,54 @@ namespace InterOp.NewUserKeyBar
         
         
         
+        event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event.OnModeOp
+        {
+            add
+            {
+                add_OnModeOp(value);
+            }
+            remove
+            {
+                remove_OnModeOp(value);
+            }
+        }
+        
+        event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event.OnDrivesOk
+        {
+            add
+            {
+                add_OnDrivesOk(value);
+            }
+            remove
+            {
+                remove_OnDrivesOk(value);
+            }
+        }
+        
+        event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event.OnProstate0
+        {
+            add
+            {
+                add_OnProstate0(value);
+            }
+            remove
+            {
+                remove_OnProstate0(value);
+            }
+        }
+        
+        event global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event.OnProState1
+        {
+            add
+            {
+                add_OnProState1(value);
+            }
+            remove
+            {
+                remove_OnProState1(value);
+            }
+        }
+        
         public __CAsyncVarsAdapter_EventProvider(object eventSource)
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) eventSource;
@@ -238,6 +286,32 @@ namespace InterOp.NewUserKeyBar
             m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
             m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        
+        private void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                        for (int l_i = 0; l_i < l_cnt; l_i++)
+                        {
+                            global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (global::System.Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
         
         

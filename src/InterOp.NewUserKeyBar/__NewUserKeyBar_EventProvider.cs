@@ -170,6 +170,42 @@ namespace InterOp.NewUserKeyBar
         
         
         
+        event global::InterOp.NewUserKeyBar.__NewUserKeyBar_CheckModulProcEventHandler global::InterOp.NewUserKeyBar.__NewUserKeyBar_Event.CheckModulProc
+        {
+            add
+            {
+                add_CheckModulProc(value);
+            }
+            remove
+            {
+                remove_CheckModulProc(value);
+            }
+        }
+        
+        event global::InterOp.NewUserKeyBar.__NewUserKeyBar_EnableModulProcEventHandler global::InterOp.NewUserKeyBar.__NewUserKeyBar_Event.EnableModulProc
+        {
+            add
+            {
+                add_EnableModulProc(value);
+            }
+            remove
+            {
+                remove_EnableModulProc(value);
+            }
+        }
+        
+        event global::InterOp.NewUserKeyBar.__NewUserKeyBar_InitOKEventHandler global::InterOp.NewUserKeyBar.__NewUserKeyBar_Event.InitOK
+        {
+            add
+            {
+                add_InitOK(value);
+            }
+            remove
+            {
+                remove_InitOK(value);
+            }
+        }
+        
         public __NewUserKeyBar_EventProvider(object eventSource)
         {
             m_ConnectionPointContainer = (global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) eventSource;
@@ -182,6 +218,32 @@ namespace InterOp.NewUserKeyBar
             m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
             m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
+        }
+        
+        
+        private void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                        for (int l_i = 0; l_i < l_cnt; l_i++)
+                        {
+                            global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
+                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (global::System.Exception)
+                {
+                }
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
         
         

@@ -1,0 +1,5 @@
+namespace InterOp.NewUserKeyBar
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __CAsyncVarsAdapter_OnProState1EventHandler(ref global::InterOp.LandaliaForm.USKB_PRO_STATE value);
+}

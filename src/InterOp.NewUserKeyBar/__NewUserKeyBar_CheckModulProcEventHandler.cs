@@ -1,0 +1,5 @@
+namespace InterOp.NewUserKeyBar
+{
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void __NewUserKeyBar_CheckModulProcEventHandler(short modulProcId, bool value);
+}

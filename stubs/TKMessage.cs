@@ -1,0 +1,7 @@
+// Stand-in for PrimaryInterOp.Cross3Krc.TKMessage, from the controller's interop assemblies: no file here reads its fields.
+namespace PrimaryInterOp.Cross3Krc
+{
+    public struct TKMessage
+    {
+    }
+}
