@@ -1,5 +1,5 @@
 // The library's example: it does the COM runtime's part for the control's events against the connection-point stand-in in stubs/,
-// then raises each line "<event> <values>" of standard input, and every handler prints the event's name and the values it got.
+// then raises each non-blank line "<event> <values>" of standard input, and every handler prints the event's name and the values it got.
 namespace Example
 {
     public static class Program
@@ -20,6 +20,10 @@ namespace Example
             while ((l_Line = global::System.Console.ReadLine()) != null)
             {
                 string[] l_Words = l_Line.Split(' ', global::System.StringSplitOptions.RemoveEmptyEntries);
+                if (l_Words.Length == 0)
+                {
+                    continue;
+                }
                 switch (l_Words[0])
                 {
                     case "OnModeOp":
