@@ -2,7 +2,7 @@ namespace InterOp.NewUserKeyBar
 {
     [global::System.Runtime.InteropServices.Guid("A39F6FE1-CE52-450A-80DB-14493EC94DC2")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("InterOp.NewUserKeyBar.__CAsyncVarsAdapter\0\0")]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((global::System.Int16) 0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
     public partial class CAsyncVarsAdapterClass : global::InterOp.NewUserKeyBar._CAsyncVarsAdapter, global::InterOp.NewUserKeyBar.CAsyncVarsAdapter, global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_Event, global::PrimaryInterOp.Cross3Krc.IKCallbackError, global::PrimaryInterOp.Cross3Krc.ICKCallbackVar
     {

@@ -1,7 +1,7 @@
 namespace InterOp.NewUserKeyBar
 {
     [global::System.Runtime.InteropServices.Guid("3FB5849D-9801-4AED-A73A-FEAADD46EF84")]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((global::System.Int16) 0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
     public partial class CUsrStatKeyBarCliClass : global::InterOp.NewUserKeyBar._CUsrStatKeyBarCli, global::InterOp.NewUserKeyBar.CUsrStatKeyBarCli, global::InterOp.LandaliaForm._IUSKBClient
     {
