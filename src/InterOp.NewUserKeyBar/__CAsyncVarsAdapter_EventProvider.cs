@@ -14,7 +14,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
                 l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
-                l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate = (handler);
+                l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate = handler;
                 m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
             }
         }
@@ -29,16 +29,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnModeOpEventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate != null && l_CAsyncVarsAdapter_SinkHelper.m_OnModeOpDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -70,7 +70,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
                 l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
-                l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate = (handler);
+                l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate = handler;
                 m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
             }
         }
@@ -85,16 +85,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnDrivesOkEventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate != null && l_CAsyncVarsAdapter_SinkHelper.m_OnDrivesOkDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -126,7 +126,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
                 l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
-                l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate = (handler);
+                l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate = handler;
                 m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
             }
         }
@@ -141,16 +141,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProstate0EventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate != null && l_CAsyncVarsAdapter_SinkHelper.m_OnProstate0Delegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -182,7 +182,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l_CAsyncVarsAdapter_SinkHelper, out l_dwCookie);
                 l_CAsyncVarsAdapter_SinkHelper.m_dwCookie = l_dwCookie;
-                l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate = (handler);
+                l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate = handler;
                 m_aEventSinkHelpers.Add(l_CAsyncVarsAdapter_SinkHelper);
             }
         }
@@ -197,16 +197,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate != null && (bool) l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate.Equals( (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_OnProState1EventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate != null && l_CAsyncVarsAdapter_SinkHelper.m_OnProState1Delegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -297,11 +297,11 @@ namespace InterOp.NewUserKeyBar
                 {
                     if (m_ConnectionPoint != null)
                     {
-                        int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                        int l_cnt = m_aEventSinkHelpers.Count;
                         for (int l_i = 0; l_i < l_cnt; l_i++)
                         {
-                            global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
+                            global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper l_CAsyncVarsAdapter_SinkHelper = (global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter_SinkHelper) m_aEventSinkHelpers[l_i];
+                            m_ConnectionPoint.Unadvise(l_CAsyncVarsAdapter_SinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }

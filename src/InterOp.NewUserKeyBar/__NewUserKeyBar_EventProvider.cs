@@ -14,7 +14,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
                 l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
-                l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate = (handler);
+                l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate = handler;
                 m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
             }
         }
@@ -29,16 +29,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_CheckModulProcEventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate != null && l___NewUserKeyBar_SinkHelper.m_CheckModulProcDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l___NewUserKeyBar_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -70,7 +70,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
                 l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
-                l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate = (handler);
+                l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate = handler;
                 m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
             }
         }
@@ -85,16 +85,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_EnableModulProcEventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate != null && l___NewUserKeyBar_SinkHelper.m_EnableModulProcDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l___NewUserKeyBar_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -126,7 +126,7 @@ namespace InterOp.NewUserKeyBar
                 int l_dwCookie = 0;
                 m_ConnectionPoint.Advise(l___NewUserKeyBar_SinkHelper, out l_dwCookie);
                 l___NewUserKeyBar_SinkHelper.m_dwCookie = l_dwCookie;
-                l___NewUserKeyBar_SinkHelper.m_InitOKDelegate = (handler);
+                l___NewUserKeyBar_SinkHelper.m_InitOKDelegate = handler;
                 m_aEventSinkHelpers.Add(l___NewUserKeyBar_SinkHelper);
             }
         }
@@ -141,16 +141,16 @@ namespace InterOp.NewUserKeyBar
                     return ;
                 }
                 int l_i = 0;
-                int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                int l_cnt = m_aEventSinkHelpers.Count;
                 if (0 < l_cnt)
                 {
                     do
                     {
-                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                        if (l___NewUserKeyBar_SinkHelper.m_InitOKDelegate != null && (bool) l___NewUserKeyBar_SinkHelper.m_InitOKDelegate.Equals( (global::InterOp.NewUserKeyBar.__NewUserKeyBar_InitOKEventHandler) (handler)))
+                        global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[l_i];
+                        if (l___NewUserKeyBar_SinkHelper.m_InitOKDelegate != null && l___NewUserKeyBar_SinkHelper.m_InitOKDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt((global::System.Int32) l_i);
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            m_aEventSinkHelpers.RemoveAt(l_i);
+                            m_ConnectionPoint.Unadvise(l___NewUserKeyBar_SinkHelper.m_dwCookie);
                             if (1 < l_cnt)
                             {
                                 break;
@@ -229,11 +229,11 @@ namespace InterOp.NewUserKeyBar
                 {
                     if (m_ConnectionPoint != null)
                     {
-                        int l_cnt = (global::System.Int32) m_aEventSinkHelpers.Count;
+                        int l_cnt = m_aEventSinkHelpers.Count;
                         for (int l_i = 0; l_i < l_cnt; l_i++)
                         {
-                            global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[(global::System.Int32) l_i];
-                            m_ConnectionPoint.Unadvise((global::System.Int32) l___NewUserKeyBar_SinkHelper.m_dwCookie);
+                            global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper l___NewUserKeyBar_SinkHelper = (global::InterOp.NewUserKeyBar.__NewUserKeyBar_SinkHelper) m_aEventSinkHelpers[l_i];
+                            m_ConnectionPoint.Unadvise(l___NewUserKeyBar_SinkHelper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     }

@@ -8,7 +8,7 @@ namespace InterOp.NewUserKeyBar
         {
             if (m_CheckModulProcDelegate != null)
             {
-                m_CheckModulProcDelegate((global::System.Int16) modulProcId,(global::System.Boolean) value);
+                m_CheckModulProcDelegate(modulProcId, value);
             }
         }
         
@@ -16,7 +16,7 @@ namespace InterOp.NewUserKeyBar
         {
             if (m_EnableModulProcDelegate != null)
             {
-                m_EnableModulProcDelegate((global::System.Int16) modulProcId,(global::System.Boolean) value);
+                m_EnableModulProcDelegate(modulProcId, value);
             }
         }
         
@@ -24,7 +24,7 @@ namespace InterOp.NewUserKeyBar
         {
             if (m_InitOKDelegate != null)
             {
-                m_InitOKDelegate((global::System.Boolean) ok);
+                m_InitOKDelegate(ok);
             }
         }
         
