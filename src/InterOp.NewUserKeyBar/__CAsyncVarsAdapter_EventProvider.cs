@@ -281,10 +281,8 @@ namespace InterOp.NewUserKeyBar
         
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint l_ConnectionPoint = null;
-            global::System.Guid l_guid = new global::System.Guid(new byte[] {130, 184, 166, 133, 88, 155, 69, 73, 171, 211, 128, 140, 132, 175, 225, 162});
-            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
+            global::System.Guid l_guid = typeof(global::InterOp.NewUserKeyBar.__CAsyncVarsAdapter).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         

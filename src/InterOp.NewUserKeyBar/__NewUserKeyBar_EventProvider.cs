@@ -213,10 +213,8 @@ namespace InterOp.NewUserKeyBar
         
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint l_ConnectionPoint = null;
-            global::System.Guid l_guid = new global::System.Guid(new byte[] {65, 208, 75, 65, 222, 196, 12, 69, 189, 182, 230, 229, 43, 228, 209, 146});
-            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out l_ConnectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint) l_ConnectionPoint;
+            global::System.Guid l_guid = typeof(global::InterOp.NewUserKeyBar.__NewUserKeyBar).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint( ref l_guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
